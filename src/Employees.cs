@@ -14,7 +14,7 @@ namespace ControPoint1._0
 {
     public partial class Employees : Form      
     {
-        System.Data.OleDb.OleDbConnection controlpointConnectionString = new System.Data.OleDb.OleDbConnection();
+        public System.Data.OleDb.OleDbConnection controlpointConnectionString = new System.Data.OleDb.OleDbConnection();
         
         System.Data.DataTable dtWrkr = new System.Data.DataTable();
         System.Data.DataTable dt = new System.Data.DataTable();
@@ -179,7 +179,7 @@ namespace ControPoint1._0
             // must end with a path separator.
             var TEST = section.Settings.Get("ConfigPath").Value.ValueXml.InnerText;
                                                            
-            controlpointConnectionString.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + TEST + "welnonix.mdb;Jet OLEDB:Database Password=YOUR_DB_PASSWORD;Mode=Share Deny None";
+            controlpointConnectionString.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + TEST + "makkah.mdb;Jet OLEDB:Database Password=YOUR_DB_PASSWORD;Mode=Share Deny None";
                                          
             // instance lets other forms reach this open form through a static field; the last form
             // constructed wins.
@@ -390,7 +390,7 @@ namespace ControPoint1._0
                 }
                 else
                 {
-                    AgentComboBox.SelectedValue = dt.Rows[position][32].ToString();
+                    AgentComboBox.SelectedValue = dt.Rows[position][32];
                 }
 
                 string rqrtdate = dt.Rows[position][2].ToString();
@@ -458,12 +458,9 @@ namespace ControPoint1._0
                     defineDate = Convert.ToDateTime(dt.Rows[position][10]);
                     DateTime CurrentDate;
                     CurrentDate = DateTime.Today;
-                    TimeSpan Age = CurrentDate.Subtract(defineDate);
-                    double TotalAge = Age.TotalDays;
-                    // Age is whole days divided by 365, truncated. For example, 10958 days / 365 =
-                    // 30.02 gives 30. Leap days are not counted, so the shown age can turn over a
-                    // few days before the real birthday.
-                    double TotalAge2 = Math.Truncate(TotalAge / 365);
+                    // Age is whole years as of today.
+                    int TotalAge2 = CurrentDate.Year - defineDate.Year;
+                    if (defineDate.AddYears(TotalAge2) > CurrentDate) TotalAge2--;
 
                     textAge.Text = Convert.ToString(TotalAge2);
                 }
@@ -749,6 +746,7 @@ namespace ControPoint1._0
                 }
                 
                 textResult.Focus();
+                Index = 0;
                 GetEmplyeeData(Index);
 
                 WorkrTrans();
@@ -1009,8 +1007,7 @@ namespace ControPoint1._0
             // A new worker's photo comes from the dialog's last file name, not from path.
             cmmd.Parameters.AddWithValue("@photo", ofd.FileName);
             cmmd.Parameters.AddWithValue("@NikeName", textNikeName.Text.ToString());
-            // SelectedItem is null when the religion was typed rather than picked from the list.
-            cmmd.Parameters.AddWithValue("@Religion", ReligionComboBox.SelectedItem);
+            cmmd.Parameters.AddWithValue("@Religion", ReligionComboBox.Text);
             cmmd.Parameters.AddWithValue("@Nationality", NationalityComboBox.Text);
             cmmd.Parameters.AddWithValue("@Address", textAddress.Text.ToString());
             cmmd.Parameters.AddWithValue("@MaterialState",  MaritalStatusComboBox.Text);
@@ -1389,7 +1386,7 @@ namespace ControPoint1._0
 
         private void menu_item_copy_click(object sender, EventArgs e)
         {
-            
+            Clipboard.SetImage(pictureBox1.Image);
         }
     
         private void menu_item_print_click(object sender, EventArgs e)
@@ -1408,7 +1405,7 @@ namespace ControPoint1._0
         
         private void menu_item_change_click(object sender, EventArgs e)
         {
-                       
+            button1_Click(sender, e);
             }
 
         private void printDocument4_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
@@ -1432,7 +1429,7 @@ namespace ControPoint1._0
             Rectangle bounds = Screen.GetBounds(Point.Empty);
             Bitmap bitmap = new Bitmap(bounds.Width, bounds.Height);
             this.DrawToBitmap(bitmap, new Rectangle(0, 0, this.Width, this.Height));
-
+            e.Graphics.DrawImage(bitmap, 0, 0);
         
         }
 
@@ -1547,8 +1544,8 @@ namespace ControPoint1._0
                 }
 
                 textResult.Focus();
-                // Index is not reset here, so the record shown is whichever position was current
-                // before the search.
+                // The first hit is shown.
+                Index = 0;
                 GetEmplyeeData(Index);
 
                 WorkrTrans();
@@ -1591,7 +1588,7 @@ namespace ControPoint1._0
 
         private void ScanBtn_Click(object sender, EventArgs e)
         {
-            ScanBarCode Scan = new ScanBarCode();
+            ScanWindow Scan = new ScanWindow();
             Scan.ShowDialog();
             // The scanned value is only placed in the search box; the search itself runs when a
             // search button is pressed.

@@ -243,12 +243,8 @@ namespace ControPoint1._0
 
         private void SaveNewConfig()
         {
-            // The relative file name is resolved against the current working directory.
-            // LoadLastConfig instead opens the running executable's own configuration.
-            string exeFileName = System.IO.Path.GetFullPath(@"ControPoint1.0.exe.Config");
-            ExeConfigurationFileMap map = new ExeConfigurationFileMap();
-            map.ExeConfigFilename = exeFileName;
-            Configuration c = System.Configuration.ConfigurationManager.OpenMappedExeConfiguration(map, ConfigurationUserLevel.None);
+            // The running program's own configuration, the one LoadLastConfig reads.
+            Configuration c = System.Configuration.ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
             ConfigurationSectionGroup scg = c.SectionGroups["userSettings"];
             ClientSettingsSection appsetting = (ClientSettingsSection)scg.Sections["ControPoint1._0.Settings"] as ClientSettingsSection;
             AppSettingsSection appseting = (AppSettingsSection)c.GetSection("userSettings") as AppSettingsSection;
