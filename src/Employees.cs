@@ -940,8 +940,8 @@ namespace ControPoint1._0
             textAge.Text = "";
             textrelitaves.Text = "";
             // Date pickers default to today so the inserted row always has a parseable date.
-            RegistredDate.Text =  DateTime.Today.ToString() ;
-            WorkrDateBirth.Text = DateTime.Today.ToString();
+            RegistredDate.Text =  DateTime.Today.ToShortDateString();
+            WorkrDateBirth.Text = DateTime.Today.ToShortDateString();
             PassportID.Text = "";
             PassportDate.Text = "";
             PassportIsuue.Text = "";
@@ -950,7 +950,7 @@ namespace ControPoint1._0
             IdDate.Text = "";
 
             IDComboBox.Text = "";
-            IDExpireDate.Text = DateTime.Today.ToString();
+            IDExpireDate.Text = DateTime.Today.ToShortDateString();
             textIssue .Text = "";
             IdentifyIDNo.Text = "";
 
@@ -2902,16 +2902,16 @@ namespace ControPoint1._0
             // textSrchBox
             // 
             this.textSrchBox.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.textSrchBox.Location = new System.Drawing.Point(88, 31);
+            this.textSrchBox.Location = new System.Drawing.Point(290, 31);
             this.textSrchBox.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.textSrchBox.Name = "textSrchBox";
-            this.textSrchBox.Size = new System.Drawing.Size(209, 27);
+            this.textSrchBox.Size = new System.Drawing.Size(125, 27);
             this.textSrchBox.TabIndex = 29;
             // 
             // btnSrch
             // 
             this.btnSrch.Font = new System.Drawing.Font("Segoe UI", 7.8F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.btnSrch.Location = new System.Drawing.Point(165, 33);
+            this.btnSrch.Location = new System.Drawing.Point(208, 31);
             this.btnSrch.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.btnSrch.Name = "btnSrch";
             this.btnSrch.Size = new System.Drawing.Size(77, 27);
@@ -3586,6 +3586,7 @@ namespace ControPoint1._0
             this.Controls.Add(this.EnglishTextName);
             this.Controls.Add(this.button5);
             this.Controls.Add(this.textSrchBox);
+            this.Controls.Add(this.btnSrch);
             this.Controls.Add(this.groupBox4);
             this.Controls.Add(this.ArabicNameLbl);
             this.Controls.Add(this.textToday);
