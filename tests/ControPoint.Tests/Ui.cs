@@ -15,6 +15,7 @@ static class Ui
     private static readonly FieldInfo MessageText = typeof(MessageBox).GetNestedType("MessageBoxForm", BindingFlags.NonPublic).GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
     private static readonly HashSet<Form> Busy = new HashSet<Form>();
     private static Action<Form> answer;
+    private static Exception failure;
     private static Timer timer;
 
     /// <summary>A fresh makkah.mdb made from the schema, in a new working folder.</summary>
@@ -76,6 +77,7 @@ static class Ui
             timer = new Timer { Interval = 100 };
             timer.Tick += Tick;
         }
+        failure = null;
         timer.Start();
         try
         {
@@ -86,31 +88,42 @@ static class Ui
             timer.Stop();
             answer = null;
         }
+        if (failure != null)
+        {
+            throw new Exception("Answering a dialog failed", failure);
+        }
     }
 
     private static void Tick(object sender, EventArgs e)
     {
         foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
         {
-            if (!Busy.Add(form))
+            if (MessageText.DeclaringType.IsInstanceOfType(form))
             {
-                continue;
+                Messages.Add((string)MessageText.GetValue(form));
+                form.Close();
             }
-            try
+            else if (answer != null && Busy.Add(form))
             {
-                if (MessageText.DeclaringType.IsInstanceOfType(form))
+                // Answered from the dialog's own message loop, not the tick: a timer does not
+                // tick again while its handler runs, and the answer may show message boxes.
+                Action<Form> handler = answer;
+                form.BeginInvoke(new Action(() =>
                 {
-                    Messages.Add((string)MessageText.GetValue(form));
-                    form.Close();
-                }
-                else if (answer != null)
-                {
-                    answer(form);
-                }
-            }
-            finally
-            {
-                Busy.Remove(form);
+                    try
+                    {
+                        handler(form);
+                    }
+                    catch (Exception error)
+                    {
+                        failure = error;
+                        form.Close();
+                    }
+                    finally
+                    {
+                        Busy.Remove(form);
+                    }
+                }));
             }
         }
     }
