@@ -1187,6 +1187,8 @@ namespace ControPoint1._0
 
             if (ppdialog.ShowDialog() == DialogResult.OK)
             {
+                // Mono's preview leaves its own controller on the document; print to the printer.
+                pd.PrintController = new System.Drawing.Printing.StandardPrintController();
                 pd.Print();
             }
 

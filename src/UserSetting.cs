@@ -256,6 +256,8 @@ namespace ControPoint1._0
                 // treats both empty and null that way.
                 this.strConfigPath = "";
                 appsetting.Settings.Get("ConfigPath").Value.ValueXml.InnerText = this.strConfigPath;
+                // Written as <value />: Mono saves an emptied value as white space.
+                ((System.Xml.XmlElement)appsetting.Settings.Get("ConfigPath").Value.ValueXml).IsEmpty = true;
             }
             else if (ChangePath.Checked == true)
             {
