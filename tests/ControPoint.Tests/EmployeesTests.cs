@@ -14,12 +14,12 @@ public class EmployeesTests
 
     internal static string Text(Control form, string name)
     {
-        return form.Controls.Find(name, true)[0].Text;
+        return Ui.Find<Control>(form, name).Text;
     }
 
     internal static void Type(Control form, string name, string text)
     {
-        form.Controls.Find(name, true)[0].Text = text;
+        Ui.Find<Control>(form, name).Text = text;
     }
 
     internal static void Click(Control form, string button)
