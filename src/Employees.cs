@@ -531,8 +531,12 @@ namespace ControPoint1._0
             // Index is 0 on first load, so the first row of dt is shown: the lowest EmID, or the
             // single requested worker.
             GetEmplyeeData(Index);
-            WorkrTrans();
-            CardDetailsView();
+            // An empty table shows no worker, so there is none to read panels for.
+            if (dt.Rows.Count > 0)
+            {
+                WorkrTrans();
+                CardDetailsView();
+            }
             controlpointConnectionString.Close();
             pls.Close();
             pls.Dispose();

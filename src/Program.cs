@@ -11,7 +11,7 @@ namespace ControPoint1._0
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             // As .NET Framework does by default, an error in a screen is shown and the program goes
-            // on; Mono would end it (an empty database stops the worker file's load, for one).
+            // on; Mono would end it.
             Application.ThreadException += (sender, e) => MessageBox.Show(e.Exception.Message);
             Application.Run(new Submainform());
         }

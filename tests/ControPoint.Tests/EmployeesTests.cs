@@ -170,6 +170,34 @@ public class EmployeesTests
     }
 
     [Fact]
+    public void FirstRunAddsTheFirstAgentThenTheFirstWorker()
+    {
+        Ui.NewDatabase();
+        Employees employees = Open();
+        Assert.Equal(new[] { "لا توجد بيانات" }, Ui.Messages);
+        Ui.Run(() => Ui.Click(employees, "button3"), dialog =>
+        {
+            Type(dialog, "NickNametextBox", "خالد");
+            Ui.Click(dialog, "AddButton");
+            dialog.Close();
+        });
+        employees.Close();
+
+        employees = Open();
+        Click(employees, "btnNew");
+        employees.ArabictextName.Text = "نادية";
+        Ui.Find<ComboBox>(employees, "AgentComboBox").SelectedIndex = 0;
+        Click(employees, "btnSave");
+
+        Assert.Contains("Data Successfully Saved", Ui.Messages);
+        Assert.Equal(1L, Ui.Scalar("select AgentID from employee where Name = 'نادية'"));
+        Assert.Equal(1L, Ui.Scalar("select count(*) from Address where WorkerID = 1"));
+        Assert.Equal(1L, Ui.Scalar("select IDStats from CardDetails where WorkerID = 1"));
+        DateTime today = DateTime.Today;
+        Assert.Equal("MAK" + today.Day + today.Month + today.Year + "1", Ui.Scalar("select WrkrBarCode from employee where EmID = 1"));
+    }
+
+    [Fact]
     public void ModifyUpdatesTheWorkerAndItsAddressOrAddsOne()
     {
         Ui.NewDatabase();
