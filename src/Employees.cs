@@ -386,6 +386,7 @@ namespace ControPoint1._0
                 // text instead of a selection.
                 if (string.IsNullOrEmpty(dt.Rows[position][32].ToString()))
                 {
+                    AgentComboBox.SelectedIndex = -1;
                     AgentComboBox.Text = "بدون مندوب";
                 }
                 else
@@ -433,7 +434,8 @@ namespace ControPoint1._0
                  path = Path.Combine(new string[] { dt.Rows[position][26].ToString() });
 
                 // A missing, empty or moved photo file falls back to the default resource image
-                // rather than failing.
+                // rather than failing. The photo it replaces is disposed, which frees its file.
+                System.Drawing.Image shown = pictureBox1.Image;
                 if (path != null && path != "" && File.Exists(path))
                 {
                     pictureBox1.Image = System.Drawing.Image.FromFile(path);
@@ -442,6 +444,7 @@ namespace ControPoint1._0
                 {
                     pictureBox1.Image = global::ControPoint1._0.Properties.Resources.download;
                 }
+                if (shown != null) shown.Dispose();
 
                 
                 textMobile.Text = dt.Rows[position][9].ToString();
@@ -654,6 +657,8 @@ namespace ControPoint1._0
 
         private void button2_Click(object sender, EventArgs e)
         {
+            // An empty file has no worker to move to.
+            if (dt.Rows.Count == 0) return;
             // Index is advanced before the check, so in search mode it can briefly equal
             // SrchResultIndex before being reset to 0.
             Index = Index + 1;
@@ -683,6 +688,8 @@ namespace ControPoint1._0
             }
             else
             {
+                // Outside search mode Next stays on the last worker.
+                if (Index > dt.Rows.Count - 1) Index = dt.Rows.Count - 1;
                 GetEmplyeeData(Index);
             }
             GtEmpID = Convert.ToInt32(textEmNm.Text.ToString());
@@ -692,6 +699,7 @@ namespace ControPoint1._0
 
         private void button3_Click(object sender, EventArgs e)
         {
+            if (dt.Rows.Count == 0) return;
             // Index never goes below 0. The status panels are still refreshed even when already at
             // the first record.
             if (Index > 0)
@@ -705,8 +713,8 @@ namespace ControPoint1._0
 
         private void button4_Click(object sender, EventArgs e)
         {
-            // On an empty dt this is -1. GetEmplyeeData does nothing with it, but WorkrTrans then
-            // parses whatever textEmNm still holds.
+            // An empty file has no last worker.
+            if (dt.Rows.Count == 0) return;
             Index = dt.Rows.Count - 1;
             GetEmplyeeData(Index);
             WorkrTrans();
@@ -715,6 +723,7 @@ namespace ControPoint1._0
 
         private void button5_Click(object sender, EventArgs e)
         {
+            if (dt.Rows.Count == 0) return;
             Index = 0;
             GetEmplyeeData(Index);
             WorkrTrans();
@@ -816,9 +825,9 @@ namespace ControPoint1._0
             cmmd.CommandType = CommandType.Text;
             
             cmmd.Parameters.AddWithValue("@FileNo", textFilNm.Text.ToString());
-            // The cast fails when no agent is selected, for example when the combo text was set to
-            // the no-agent label instead of a value.
-            cmmd.Parameters.AddWithValue("@AgentID", (int)AgentComboBox.SelectedValue );
+            // No agent selected, for example when the combo shows the no-agent label, is stored as
+            // an empty AgentID.
+            cmmd.Parameters.AddWithValue("@AgentID", AgentComboBox.SelectedValue ?? DBNull.Value);
             cmmd.Parameters.AddWithValue("@Name", ArabictextName.Text);
             // path is static and holds the last loaded or chosen photo, so it is what gets saved
             // as this worker's photo.
@@ -926,6 +935,7 @@ namespace ControPoint1._0
             ReligionComboBox.Text = "";
             MaritalStatusComboBox.Text = "";
             JopTypeComboBox.Text = "";
+            AgentComboBox.SelectedIndex = -1;
             AgentComboBox.Text = "";
             NationalityComboBox.Text = "";
             textNotes.Text = "";
@@ -980,6 +990,7 @@ namespace ControPoint1._0
             textInqBy4.Text = "";
             ArabictextName.Focus();           
             pictureBox1.Image = global::ControPoint1._0.Properties.Resources.download;
+            path = "";
 
         }
         #region  insert functions
@@ -1006,10 +1017,10 @@ namespace ControPoint1._0
             System.Data.OleDb.OleDbCommand cmmd = new System.Data.OleDb.OleDbCommand("insert into employee (FileNo,AgentID,Name,photo,NikeName,Religion,Nationality,Address,MaterialState,Sons,HusbandJob,JobRequired,Qualifications,HomePhone,RelativeName,RequestDate,BirthDate,Notes,IdentifyIDNo,IdentifyIDType,IdentifyIDExpiryDate,IdentifyIDIssuer,Experiences,Language1,Proficiency1,Language2,Proficiency2,Vacation,ExpectedSalary,Ename) values (@FileNo,@AgentID,@Name,@photo,@NikeName,@Religion,@Nationality,@Address,@MaterialState,@Sons,@HusbandJob,@JobRequired,@Qualifications,@HomePhone,@RelativeName,@RequestDate,@BirthDate,@Notes,@IdentifyIDNo,@IdentifyIDType,@IdentifyIDExpiryDate,@IdentifyIDIssuer,@Experiences,@Language1,@Proficiency1,@Language2,@Proficiency2,@Vacation,@ExpectedSalary,@Ename)", controlpointConnectionString);
             cmmd.CommandType = CommandType.Text;
             cmmd.Parameters.AddWithValue("@FileNo", textFilNm.Text.ToString());
-            cmmd.Parameters.AddWithValue("@AgentID", (int)AgentComboBox.SelectedValue );
+            cmmd.Parameters.AddWithValue("@AgentID", AgentComboBox.SelectedValue ?? DBNull.Value);
             cmmd.Parameters.AddWithValue("@Name", ArabictextName.Text.ToString());
-            // A new worker's photo comes from the dialog's last file name, not from path.
-            cmmd.Parameters.AddWithValue("@photo", ofd.FileName);
+            // New empties path, so a new worker's photo is the one chosen since, or none.
+            cmmd.Parameters.AddWithValue("@photo", path);
             cmmd.Parameters.AddWithValue("@NikeName", textNikeName.Text.ToString());
             cmmd.Parameters.AddWithValue("@Religion", ReligionComboBox.Text);
             cmmd.Parameters.AddWithValue("@Nationality", NationalityComboBox.Text);
@@ -1069,6 +1080,8 @@ namespace ControPoint1._0
             barecodewrkr();
             InsertBarcode();            
             CardDetailsAction();
+            // Saved once: pressed again, Save would insert the same worker a second time.
+            btnSave.Enabled = false;
             MessageBox.Show("Data Successfully Saved");
 
         }
@@ -1119,9 +1132,9 @@ namespace ControPoint1._0
         private void comboBox4_SelectedIndexChanged(object sender, EventArgs e)
         {
             cmboagent = AgentComboBox.Text;
-            // The cast needs SelectedValue to be an int. This handler also fires while DataSource
-            // is being bound and whenever the selection changes.
-            cmboagentvalue = (int)AgentComboBox.SelectedValue;
+            // This handler also fires while DataSource is being bound and whenever the selection
+            // changes; with no selection the value is 0.
+            cmboagentvalue = Convert.ToInt32(AgentComboBox.SelectedValue);
 
         }
 
@@ -1436,6 +1449,7 @@ namespace ControPoint1._0
             Bitmap bitmap = new Bitmap(bounds.Width, bounds.Height);
             this.DrawToBitmap(bitmap, new Rectangle(0, 0, this.Width, this.Height));
             e.Graphics.DrawImage(bitmap, 0, 0);
+            bitmap.Dispose();
         
         }
 

@@ -78,6 +78,8 @@ namespace ControPoint1._0
             NiketextBox.Text = dt.Rows[0][4].ToString();
             // Path.Combine with a single argument returns it unchanged.
             path = System.IO.Path.Combine(dt.Rows[0][26].ToString());
+            // The photo of the last tick is disposed once replaced, which frees its file.
+            Image shown = this.pictureBox1.Image;
             if (path != null && path != "" && File.Exists(path))
             {
                 this.pictureBox1.Image = Image.FromFile(path);
@@ -86,6 +88,7 @@ namespace ControPoint1._0
             {
                 this.pictureBox1.Image = global::ControPoint1._0.Properties.Resources.download;
             }
+            if (shown != null) shown.Dispose();
         }
     }
 }

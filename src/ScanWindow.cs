@@ -91,19 +91,25 @@ namespace ControPoint1._0
         }
 
         /// <summary>
-        /// Runs on the capture thread, not the UI thread; only StopCamera is marshalled back
-        /// through Invoke.
+        /// Runs on the capture thread, not the UI thread; the picture box and StopCamera are
+        /// reached through Invoke.
         /// </summary>
         private void videoSource_NewFrame(object sender, NewFrameEventArgs eventArgs)
         {
             try
             {
                 // The frame bitmap belongs to AForge and is reused after this handler returns, so
-                // it is cloned before being shown or decoded.
+                // it is cloned before being decoded and shown.
                 Bitmap bitmap = (Bitmap)eventArgs.Frame.Clone();
-                pictureBox1.Image = bitmap;
 
                 var result = barcodeReader.Decode(bitmap);
+                // Shown once decoding is done with it; the frame it replaces is disposed.
+                this.Invoke(new MethodInvoker(() =>
+                {
+                    Image shown = pictureBox1.Image;
+                    pictureBox1.Image = bitmap;
+                    if (shown != null) shown.Dispose();
+                }));
                 if (result != null)
                 {
                     // Stored before the camera stops so the calling screen can read

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using ControPoint1._0;
 using Xunit;
@@ -77,6 +78,8 @@ public class EmployeesTests
         Assert.Equal("تم رده", Text(employees, "wrkrIdStatus"));
         Assert.Equal("غير معروف", Text(employees, "wrkrCustName"));
         Click(employees, "btnLast");
+        Assert.Equal("3", employees.textEmNm.Text);
+        Click(employees, "btnNext");
         Assert.Equal("3", employees.textEmNm.Text);
         Assert.Equal("الجيزة", Text(employees, "textAddress1"));
         Assert.Equal("موجود", Text(employees, "wrkrIdStatus"));
@@ -159,9 +162,15 @@ public class EmployeesTests
         employees.ArabictextName.Text = "نادية";
         Type(employees, "ReligionComboBox", "ديانة مكتوبة");
         Type(employees, "textAddress2", "طنطا");
+        Ui.Run(() => Ui.Click(employees, "button1"), dialog => dialog.Controls.OfType<Button>().Single(button => button.Text == "Cancel").PerformClick());
+        Click(employees, "btnSave");
         Click(employees, "btnSave");
 
         Assert.Contains("Data Successfully Saved", Ui.Messages);
+        Assert.Equal(2L, Ui.Scalar("select count(*) from employee"));
+        // No photo was chosen, and the first worker's agent is not the new worker's.
+        Assert.Equal("", Ui.Scalar("select photo from employee where EmID = 2"));
+        Assert.Equal(DBNull.Value, Ui.Scalar("select AgentID from employee where EmID = 2"));
         Assert.Equal("ديانة مكتوبة", Ui.Scalar("select Religion from employee where EmID = 2"));
         Assert.Equal("طنطا", Ui.Scalar("select Address2 from Address where WorkerID = 2"));
         DateTime today = DateTime.Today;
@@ -174,6 +183,10 @@ public class EmployeesTests
     {
         Ui.NewDatabase();
         Employees employees = Open();
+        foreach (string button in new[] { "btnNext", "btnPrevus", "btnFirst", "btnLast" })
+        {
+            Click(employees, button);
+        }
         Assert.Equal(new[] { "لا توجد بيانات" }, Ui.Messages);
         Ui.Run(() => Ui.Click(employees, "button3"), dialog =>
         {
@@ -205,6 +218,7 @@ public class EmployeesTests
         Ui.AddWorker("سارة");
         Ui.AddWorker("منى");
         Ui.Exec("insert into Address (WorkerID, Address1, Address3) values (1, 'أ', 'ج')");
+        Ui.Exec("update employee set AgentID = null where EmID = 2");
         Employees employees = Open();
 
         employees.ArabictextName.Text = "سارة علي";
@@ -216,9 +230,11 @@ public class EmployeesTests
         Assert.Equal("أ|المنصورة|سعيد", Ui.Scalar("select Address1 || '|' || Address3 || '|' || AddressBy4 from Address where WorkerID = 1"));
 
         Click(employees, "btnNext");
+        Assert.Equal("بدون مندوب", Text(employees, "AgentComboBox"));
         Type(employees, "textAddress1", "أسوان");
         Click(employees, "btnModify");
         Assert.Equal("أسوان", Ui.Scalar("select Address1 from Address where WorkerID = 2"));
+        Assert.Equal(DBNull.Value, Ui.Scalar("select AgentID from employee where EmID = 2"));
     }
 
     [Fact]
@@ -255,11 +271,20 @@ public class EmployeesTests
         Ui.NewDatabase();
         Ui.AddWorker("سارة");
         Ui.AddWorker("منى", barcode: "MAK5320212");
+        string photo = System.IO.Path.GetFullPath("photo.png");
+        new System.Drawing.Bitmap(30, 40).Save(photo);
+        Ui.Exec("update employee set photo = ? where EmID = 2", photo);
         MonitorWorkers monitor = new MonitorWorkers();
         monitor.Show();
         Ui.WaitFor(() => Text(monitor, "WrkrIDtextBox") == "2");
         Assert.Equal("منى", Text(monitor, "NametextBox"));
         Assert.Equal("MAK5320212", Text(monitor, "BarCodetextBox"));
         Assert.Equal(2, ((System.Data.DataTable)Ui.Find<DataGridView>(monitor, "WrkrDataGridView").DataSource).Rows.Count);
+        // The next tick loads the photo again and frees the one it replaces.
+        PictureBox picture = Ui.Find<PictureBox>(monitor, "pictureBox1");
+        System.Drawing.Image first = picture.Image;
+        Assert.Equal(30, first.Width);
+        Ui.WaitFor(() => picture.Image != first);
+        Assert.Throws<ArgumentException>(() => first.Width);
     }
 }

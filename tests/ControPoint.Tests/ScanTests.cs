@@ -62,6 +62,42 @@ public class ScanTests
     }
 
     [Fact]
+    public void FramesAreShownFromTheWindowsThreadAndTheOneBeforeIsFreed()
+    {
+        Ui.NewDatabase();
+        Ui.Exec("insert into Agents (NickName) values ('أحمد')");
+        Ui.AddWorker("سارة");
+        Employees employees = EmployeesTests.Open();
+        string picture = System.IO.Path.GetFullPath("camera.png");
+        new Bitmap(200, 100).Save(picture);
+        Environment.SetEnvironmentVariable("CAMERA_IMAGE", picture);
+        int windowsThread = System.Threading.Thread.CurrentThread.ManagedThreadId;
+        bool otherThread = false;
+        Image first = null;
+        Image second = null;
+        try
+        {
+            Ui.Run(() => Ui.Click(employees, "ScanBtn"), dialog =>
+            {
+                PictureBox frames = Ui.Find<PictureBox>(dialog, "pictureBox1");
+                // The picture box is invalidated on the thread that sets its image.
+                frames.Invalidated += (sender, e) => otherThread |= System.Threading.Thread.CurrentThread.ManagedThreadId != windowsThread;
+                Ui.Click(dialog, "StartBtn");
+                Ui.WaitFor(() => (first = frames.Image) != null);
+                Ui.WaitFor(() => (second = frames.Image) != first);
+                Ui.Click(dialog, "ExitBtn");
+            });
+        }
+        finally
+        {
+            Environment.SetEnvironmentVariable("CAMERA_IMAGE", null);
+        }
+        Assert.False(otherThread);
+        Assert.Equal(200, second.Width);
+        Assert.Throws<ArgumentException>(() => first.Width);
+    }
+
+    [Fact]
     public void WithoutACameraStartAsksForADevice()
     {
         Ui.NewDatabase();
