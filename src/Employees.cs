@@ -944,6 +944,7 @@ namespace ControPoint1._0
             textEmNm.Text ="";
             textFilNm.Text = "";
             ArabictextName.Text = "";
+            EnglishTextName.Text = "";
             textNikeName.Text = "";
             textAddress.Text = "";
             textMobile .Text  = "";

@@ -168,8 +168,8 @@ public class EmployeesTests
 
         Assert.Contains("Data Successfully Saved", Ui.Messages);
         Assert.Equal(2L, Ui.Scalar("select count(*) from employee"));
-        // No photo was chosen, and the first worker's agent is not the new worker's.
-        Assert.Equal("", Ui.Scalar("select photo from employee where EmID = 2"));
+        // No photo was chosen, and the first worker's agent and English name are not the new worker's.
+        Assert.Equal("", Ui.Scalar("select photo || Ename from employee where EmID = 2"));
         Assert.Equal(DBNull.Value, Ui.Scalar("select AgentID from employee where EmID = 2"));
         Assert.Equal("ديانة مكتوبة", Ui.Scalar("select Religion from employee where EmID = 2"));
         Assert.Equal("طنطا", Ui.Scalar("select Address2 from Address where WorkerID = 2"));
