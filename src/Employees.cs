@@ -655,7 +655,7 @@ namespace ControPoint1._0
             AgentComboBox.DataSource = dtAgnt;
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void btnNext_Click(object sender, EventArgs e)
         {
             // An empty file has no worker to move to.
             if (dt.Rows.Count == 0) return;
@@ -697,7 +697,7 @@ namespace ControPoint1._0
             CardDetailsView();     
         }
 
-        private void button3_Click(object sender, EventArgs e)
+        private void btnPrevus_Click(object sender, EventArgs e)
         {
             if (dt.Rows.Count == 0) return;
             // Index never goes below 0. The status panels are still refreshed even when already at
@@ -711,7 +711,7 @@ namespace ControPoint1._0
             CardDetailsView();     
         }
 
-        private void button4_Click(object sender, EventArgs e)
+        private void btnLast_Click(object sender, EventArgs e)
         {
             // An empty file has no last worker.
             if (dt.Rows.Count == 0) return;
@@ -721,7 +721,7 @@ namespace ControPoint1._0
             CardDetailsView();     
         }
 
-        private void button5_Click(object sender, EventArgs e)
+        private void btnFirst_Click(object sender, EventArgs e)
         {
             if (dt.Rows.Count == 0) return;
             Index = 0;
@@ -730,7 +730,7 @@ namespace ControPoint1._0
             CardDetailsView();     
         }
 
-        private void button9_Click(object sender, EventArgs e)
+        private void btnSrch_Click(object sender, EventArgs e)
         {
             dt.Clear();
             controlpointConnectionString.Open();
@@ -1110,7 +1110,7 @@ namespace ControPoint1._0
 
         }
 
-        private void button2_Click_1(object sender, EventArgs e)
+        private void button2_Click(object sender, EventArgs e)
         {
             MessageBox.Show(textEmNm.Text.ToString());
             // This rebuilds and stores the barcode for the worker currently shown, using that
@@ -1121,7 +1121,7 @@ namespace ControPoint1._0
             
         }
 
-        private void button3_Click_1(object sender, EventArgs e)
+        private void button3_Click(object sender, EventArgs e)
         {
            
             Agent AgentPage = new Agent();
@@ -1130,7 +1130,7 @@ namespace ControPoint1._0
 
         }
 
-        private void comboBox4_SelectedIndexChanged(object sender, EventArgs e)
+        private void AgentComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             cmboagent = AgentComboBox.Text;
             // This handler also fires while DataSource is being bound and whenever the selection
@@ -1188,7 +1188,7 @@ namespace ControPoint1._0
 
         }
 
-        private void button5_Click_1(object sender, EventArgs e)
+        private void btnPrint_Click(object sender, EventArgs e)
         {
         System.Drawing.Printing.PrintDocument pd = new System.Drawing.Printing.PrintDocument();
             printDocument1.OriginAtMargins = true;
@@ -1212,7 +1212,7 @@ namespace ControPoint1._0
 
         }
 
-        private void button4_Click_1(object sender, EventArgs e)
+        private void CardFollow_Click(object sender, EventArgs e)
         {
             MiniTrans test = new MiniTrans();
             // The follow-up form receives the worker id through its text box before it is shown.
@@ -1221,7 +1221,7 @@ namespace ControPoint1._0
 
         }
 
-        private void button4_Click_3(object sender, EventArgs e)
+        private void button4_Click(object sender, EventArgs e)
         {
 
             CustomerCard cardshow = new CustomerCard();
@@ -1253,7 +1253,7 @@ namespace ControPoint1._0
             MessageBox.Show("Record Succefully deleted");            
         }
 
-        private void label44_Click_1(object sender, EventArgs e)
+        private void label44_Click(object sender, EventArgs e)
         {
 
         }
@@ -1512,7 +1512,7 @@ namespace ControPoint1._0
 
         }
 
-        private void button8_Click(object sender, EventArgs e)
+        private void button9_Click(object sender, EventArgs e)
         {
             dt.Clear();
             controlpointConnectionString.Open();
@@ -1579,7 +1579,7 @@ namespace ControPoint1._0
             controlpointConnectionString.Close();
         }
 
-        private void button5_Click_3(object sender, EventArgs e)
+        private void button5_Click(object sender, EventArgs e)
         {
             string FullArabicName = ArabictextName.Text;
             string FullEnglishName = EnglishTextName.Text;
@@ -2823,7 +2823,7 @@ namespace ControPoint1._0
             this.btnNext.TabIndex = 20;
             this.btnNext.Text = "تالي";
             this.btnNext.UseVisualStyleBackColor = true;
-            this.btnNext.Click += new System.EventHandler(this.button2_Click);
+            this.btnNext.Click += new System.EventHandler(this.btnNext_Click);
             // 
             // btnPrevus
             // 
@@ -2836,7 +2836,7 @@ namespace ControPoint1._0
             this.btnPrevus.TabIndex = 21;
             this.btnPrevus.Text = "سابق";
             this.btnPrevus.UseVisualStyleBackColor = true;
-            this.btnPrevus.Click += new System.EventHandler(this.button3_Click);
+            this.btnPrevus.Click += new System.EventHandler(this.btnPrevus_Click);
             // 
             // btnLast
             // 
@@ -2848,7 +2848,7 @@ namespace ControPoint1._0
             this.btnLast.TabIndex = 22;
             this.btnLast.Text = "الاخير";
             this.btnLast.UseVisualStyleBackColor = true;
-            this.btnLast.Click += new System.EventHandler(this.button4_Click);
+            this.btnLast.Click += new System.EventHandler(this.btnLast_Click);
             // 
             // btnFirst
             // 
@@ -2860,7 +2860,7 @@ namespace ControPoint1._0
             this.btnFirst.TabIndex = 23;
             this.btnFirst.Text = "الاول";
             this.btnFirst.UseVisualStyleBackColor = true;
-            this.btnFirst.Click += new System.EventHandler(this.button5_Click);
+            this.btnFirst.Click += new System.EventHandler(this.btnFirst_Click);
             // 
             // RegistredDate
             // 
@@ -2939,7 +2939,7 @@ namespace ControPoint1._0
             this.btnSrch.TabIndex = 31;
             this.btnSrch.Text = "بحث";
             this.btnSrch.UseVisualStyleBackColor = true;
-            this.btnSrch.Click += new System.EventHandler(this.button9_Click);
+            this.btnSrch.Click += new System.EventHandler(this.btnSrch_Click);
             // 
             // groupBox4
             // 
@@ -2965,7 +2965,7 @@ namespace ControPoint1._0
             this.button9.TabIndex = 1;
             this.button9.Text = "بحث";
             this.button9.UseVisualStyleBackColor = true;
-            this.button9.Click += new System.EventHandler(this.button8_Click);
+            this.button9.Click += new System.EventHandler(this.button9_Click);
             // 
             // textResult
             // 
@@ -3014,7 +3014,7 @@ namespace ControPoint1._0
             this.button2.TabIndex = 39;
             this.button2.Text = "...";
             this.button2.UseVisualStyleBackColor = true;
-            this.button2.Click += new System.EventHandler(this.button2_Click_1);
+            this.button2.Click += new System.EventHandler(this.button2_Click);
             // 
             // button3
             // 
@@ -3025,7 +3025,7 @@ namespace ControPoint1._0
             this.button3.TabIndex = 40;
             this.button3.Text = "...";
             this.button3.UseVisualStyleBackColor = true;
-            this.button3.Click += new System.EventHandler(this.button3_Click_1);
+            this.button3.Click += new System.EventHandler(this.button3_Click);
             // 
             // btnDelete
             // 
@@ -3047,7 +3047,7 @@ namespace ControPoint1._0
             this.AgentComboBox.Name = "AgentComboBox";
             this.AgentComboBox.Size = new System.Drawing.Size(106, 28);
             this.AgentComboBox.TabIndex = 2;
-            this.AgentComboBox.SelectedIndexChanged += new System.EventHandler(this.comboBox4_SelectedIndexChanged);
+            this.AgentComboBox.SelectedIndexChanged += new System.EventHandler(this.AgentComboBox_SelectedIndexChanged);
             // 
             // groupBox6
             // 
@@ -3144,7 +3144,7 @@ namespace ControPoint1._0
             this.btnPrint.TabIndex = 44;
             this.btnPrint.Text = "طباعة";
             this.btnPrint.UseVisualStyleBackColor = true;
-            this.btnPrint.Click += new System.EventHandler(this.button5_Click_1);
+            this.btnPrint.Click += new System.EventHandler(this.btnPrint_Click);
             // 
             // CardFollow
             // 
@@ -3158,7 +3158,7 @@ namespace ControPoint1._0
             this.CardFollow.TabIndex = 46;
             this.CardFollow.Text = "F Card";
             this.CardFollow.UseVisualStyleBackColor = false;
-            this.CardFollow.Click += new System.EventHandler(this.button4_Click_1);
+            this.CardFollow.Click += new System.EventHandler(this.CardFollow_Click);
             // 
             // printDocument2
             // 
@@ -3312,7 +3312,7 @@ namespace ControPoint1._0
             this.button4.Size = new System.Drawing.Size(20, 23);
             this.button4.TabIndex = 49;
             this.button4.UseVisualStyleBackColor = false;
-            this.button4.Click += new System.EventHandler(this.button4_Click_3);
+            this.button4.Click += new System.EventHandler(this.button4_Click);
             // 
             // AmountStatus
             // 
@@ -3343,7 +3343,7 @@ namespace ControPoint1._0
             this.label44.Size = new System.Drawing.Size(78, 17);
             this.label44.TabIndex = 50;
             this.label44.Text = "رقم العميل";
-            this.label44.Click += new System.EventHandler(this.label44_Click_1);
+            this.label44.Click += new System.EventHandler(this.label44_Click);
             // 
             // label38
             // 
@@ -3560,7 +3560,7 @@ namespace ControPoint1._0
             this.button5.TabIndex = 49;
             this.button5.Text = "Reciept";
             this.button5.UseVisualStyleBackColor = false;
-            this.button5.Click += new System.EventHandler(this.button5_Click_3);
+            this.button5.Click += new System.EventHandler(this.button5_Click);
             // 
             // EnglishNameLbl
             // 

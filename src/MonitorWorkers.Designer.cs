@@ -144,7 +144,7 @@ namespace ControPoint1._0
             // WrkrTimer
             // 
             this.WrkrTimer.Interval = 5000;
-            this.WrkrTimer.Tick += new System.EventHandler(this.timer1_Tick);
+            this.WrkrTimer.Tick += new System.EventHandler(this.WrkrTimer_Tick);
             // 
             // WrkrDataGridView
             // 

@@ -53,7 +53,7 @@ namespace ControPoint1._0
             WrkrTimer.Start();
         }
 
-        private void timer1_Tick(object sender, EventArgs e)
+        private void WrkrTimer_Tick(object sender, EventArgs e)
         {
             RefeshWorkr();
         }
