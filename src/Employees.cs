@@ -177,9 +177,9 @@ namespace ControPoint1._0
             ConfigurationSection mSection = Conflg.GetSection("userSettings") as System.Configuration.AppSettingsSection;
             // ConfigPath is prefixed directly to the file name with no separator, so the setting
             // must end with a path separator.
-            var TEST = section.Settings.Get("ConfigPath").Value.ValueXml.InnerText;
+            var ConfigPath = section.Settings.Get("ConfigPath").Value.ValueXml.InnerText;
                                                            
-            controlpointConnectionString.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + TEST + "makkah.mdb;Jet OLEDB:Database Password=YOUR_DB_PASSWORD;Mode=Share Deny None";
+            controlpointConnectionString.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + ConfigPath + "makkah.mdb;Jet OLEDB:Database Password=YOUR_DB_PASSWORD;Mode=Share Deny None";
                                          
             // instance lets other forms reach this open form through a static field; the last form
             // constructed wins.
@@ -195,23 +195,23 @@ namespace ControPoint1._0
             controlpointConnectionString.Open();
 
             System.Data.OleDb.OleDbCommand sltCmmd = new System.Data.OleDb.OleDbCommand("select * from employee Where EmID=" + CrrntEmID, controlpointConnectionString);
-            System.Data.OleDb.OleDbDataReader sltCmmd2 = sltCmmd.ExecuteReader();
-            while (sltCmmd2.Read())
+            System.Data.OleDb.OleDbDataReader sltReader = sltCmmd.ExecuteReader();
+            while (sltReader.Read())
             {
-                DateTime rqrtdate = Convert.ToDateTime(sltCmmd2.GetValue(2).ToString());
-                string stg = rqrtdate.Day.ToString();
-                string stg2 = rqrtdate.Month.ToString();
-                string stg3 = rqrtdate.Year.ToString();
-                string stg4 = stg + stg2 + stg3;
+                DateTime rqrtdate = Convert.ToDateTime(sltReader.GetValue(2).ToString());
+                string day = rqrtdate.Day.ToString();
+                string month = rqrtdate.Month.ToString();
+                string year = rqrtdate.Year.ToString();
+                string dayMonthYear = day + month + year;
                 // The barcode is "MAK" followed by the registration day, month and year with no
                 // zero padding, then the EmID. For example, registered 5/3/2021 with EmID 42 gives
                 // "MAK" + "5" + "3" + "2021" + "42" = "MAK53202142". Because the parts are
                 // unpadded, 1/12/2021 and 11/2/2021 both give the digits "1122021", so only the
                 // EmID suffix tells such workers apart.
-                BarCodeStr = "MAK" + stg4 + sltCmmd2.GetValue(0).ToString();
+                BarCodeStr = "MAK" + dayMonthYear + sltReader.GetValue(0).ToString();
                 MessageBox.Show("Barcode>>>>" + BarCodeStr);
             }
-            sltCmmd2.Close();
+            sltReader.Close();
             controlpointConnectionString.Close();
         }
 
@@ -352,27 +352,27 @@ namespace ControPoint1._0
         {
             get            
             {
-                return i;
+                return emID;
             }
             set
             {
-                i = value;
+                emID = value;
             }
         }
-        int i;
+        int emID;
 
         public string GtFormName
         {
             get
             {
-                return j;
+                return formName;
             }
             set
             {
-                j = value;
+                formName = value;
             }
         }
-        string j;
+        string formName;
         #region display data functions
         private void GetEmplyeeData(int position)
         {
@@ -493,8 +493,8 @@ namespace ControPoint1._0
         {            
             // The user type is read from a freshly constructed Submainform. Only the exact
             // normal-user text disables editing; anything else leaves the buttons on.
-            Submainform test = new Submainform();
-            if (test.usrtypetxtbox.Text.ToString() == "مستخدم عادي")
+            Submainform mainForm = new Submainform();
+            if (mainForm.usrtypetxtbox.Text.ToString() == "مستخدم عادي")
             {
                 btnModify.Enabled = false;
                 btnNew.Enabled = false;
@@ -1214,10 +1214,10 @@ namespace ControPoint1._0
 
         private void CardFollow_Click(object sender, EventArgs e)
         {
-            MiniTrans test = new MiniTrans();
+            MiniTrans miniTrans = new MiniTrans();
             // The follow-up form receives the worker id through its text box before it is shown.
-            test.EmpIDtextBox.Text = textEmNm.Text;
-            test.Show();         
+            miniTrans.EmpIDtextBox.Text = textEmNm.Text;
+            miniTrans.Show();         
 
         }
 
