@@ -174,7 +174,6 @@ namespace ControPoint1._0
             var section = configSetting.Sections["ControPoint1._0.Settings"] as ClientSettingsSection;
             
             
-            ConfigurationSection mSection = Conflg.GetSection("userSettings") as System.Configuration.AppSettingsSection;
             // ConfigPath is prefixed directly to the file name with no separator, so the setting
             // must end with a path separator.
             var ConfigPath = section.Settings.Get("ConfigPath").Value.ValueXml.InnerText;
@@ -431,7 +430,7 @@ namespace ControPoint1._0
                 ExpectedSalaryText.Text = dt.Rows[position][40].ToString();
                  // Path.Combine with a single element returns it unchanged, so path is the stored
                  // photo path from column 26.
-                 path = Path.Combine(new string[] { dt.Rows[position][26].ToString() });
+                 path = Path.Combine(dt.Rows[position][26].ToString());
 
                 // A missing, empty or moved photo file falls back to the default resource image
                 // rather than failing. The photo it replaces is disposed, which frees its file.
@@ -1613,8 +1612,7 @@ namespace ControPoint1._0
             Scan.ShowDialog();
             // The scanned value is only placed in the search box; the search itself runs when a
             // search button is pressed.
-            string Barcum = Scan.textQRCodeValue;
-            textSrchBox.Text = Barcum;
+            textSrchBox.Text = Scan.textQRCodeValue;
         }
 
         protected override void Dispose(bool disposing)

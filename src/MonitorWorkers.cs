@@ -20,7 +20,6 @@ namespace ControPoint1._0
             Configuration oConfig = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
             ConfigurationSectionGroup oSectionGroup = oConfig.SectionGroups["userSettings"];
             ClientSettingsSection oSection = oSectionGroup.Sections["ControPoint1._0.Settings"] as ClientSettingsSection;
-            AppSettingsSection appSection = oConfig.GetSection("userSettings") as AppSettingsSection;
             string ConfigPath = oSection.Settings.Get("ConfigPath").Value.ValueXml.InnerText;
             // ConfigPath is joined to the file name directly, so it must end with a path
             // separator.

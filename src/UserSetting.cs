@@ -246,8 +246,7 @@ namespace ControPoint1._0
             // The running program's own configuration, the one LoadLastConfig reads.
             Configuration c = System.Configuration.ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
             ConfigurationSectionGroup scg = c.SectionGroups["userSettings"];
-            ClientSettingsSection appsetting = (ClientSettingsSection)scg.Sections["ControPoint1._0.Settings"] as ClientSettingsSection;
-            AppSettingsSection appseting = (AppSettingsSection)c.GetSection("userSettings") as AppSettingsSection;
+            ClientSettingsSection appsetting = scg.Sections["ControPoint1._0.Settings"] as ClientSettingsSection;
 
             // If neither radio button is checked, ConfigPath keeps its previously saved value.
             if (DefaultPath.Checked == true)
@@ -315,8 +314,7 @@ namespace ControPoint1._0
         {
             Configuration config = System.Configuration.ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
             ConfigurationSectionGroup scg = config.SectionGroups["userSettings"];
-            ClientSettingsSection appsetting = (ClientSettingsSection)scg.Sections["ControPoint1._0.Settings"] as ClientSettingsSection;
-            AppSettingsSection appseting = (AppSettingsSection)config.GetSection("userSettings") as AppSettingsSection;
+            ClientSettingsSection appsetting = scg.Sections["ControPoint1._0.Settings"] as ClientSettingsSection;
             string typeSearchSpeed = appsetting.Settings.Get("SearchSpeed").Value.ValueXml.InnerText;
             string configpath = appsetting.Settings.Get("ConfigPath").Value.ValueXml.InnerText;
 
@@ -370,8 +368,7 @@ namespace ControPoint1._0
 
             Configuration config = System.Configuration.ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
             ConfigurationSectionGroup scg = config.SectionGroups["userSettings"];
-            ClientSettingsSection appsetting = (ClientSettingsSection)scg.Sections["ControPoint1._0.Settings"] as ClientSettingsSection;
-            AppSettingsSection appseting = (AppSettingsSection)config.GetSection("userSettings") as AppSettingsSection;
+            ClientSettingsSection appsetting = scg.Sections["ControPoint1._0.Settings"] as ClientSettingsSection;
             
 
 
