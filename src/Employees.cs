@@ -1126,6 +1126,7 @@ namespace ControPoint1._0
             Agent AgentPage = new Agent();
             AgentPage.StartPosition = FormStartPosition.CenterParent;
             AgentPage.ShowDialog();
+            AgentPage.Dispose();
 
         }
 

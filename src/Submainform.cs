@@ -105,7 +105,10 @@ namespace ControPoint1._0
 
         private void SettingButton_Click(object sender, EventArgs e)
         {
-            new UserSetting().ShowDialog(this);
+            using (UserSetting setting = new UserSetting())
+            {
+                setting.ShowDialog(this);
+            }
         }
     }
 }

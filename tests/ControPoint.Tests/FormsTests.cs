@@ -47,8 +47,10 @@ public class FormsTests
         Seed();
         Employees employees = EmployeesTests.Open();
         int rows = -1;
+        Form agent = null;
         Ui.Run(() => Ui.Click(employees, "button3"), dialog =>
         {
+            agent = dialog;
             Ui.Click(dialog, "AddButton");
             EmployeesTests.Type(dialog, "NickNametextBox", "خالد");
             Ui.Click(dialog, "AddButton");
@@ -57,6 +59,7 @@ public class FormsTests
         });
         Assert.Contains("يرجى إدخال اسم المندوب", Ui.Messages);
         Assert.Equal(2, rows);
+        Assert.True(agent.IsDisposed);
         ComboBox agents = Ui.Find<ComboBox>(EmployeesTests.Open(), "AgentComboBox");
         Assert.Equal(2, agents.Items.Count);
     }

@@ -7,9 +7,11 @@ using Xunit;
 
 public class SettingsTests
 {
-    private static void Settings(Submainform main, Action<UserSetting> answer)
+    private static UserSetting Settings(Submainform main, Action<UserSetting> answer)
     {
-        Ui.Run(() => Ui.Click(main, "SettingButton"), dialog => { answer((UserSetting)dialog); dialog.Close(); });
+        UserSetting shown = null;
+        Ui.Run(() => Ui.Click(main, "SettingButton"), dialog => { shown = (UserSetting)dialog; answer(shown); dialog.Close(); });
+        return shown;
     }
 
     [Fact]
@@ -29,7 +31,7 @@ public class SettingsTests
             Submainform main = new Submainform();
             main.Show();
 
-            Settings(main, dialog =>
+            UserSetting saved = Settings(main, dialog =>
             {
                 dialog.NormalSearch.Checked = true;
                 dialog.textImagePath.Text = "/tmp/images";
@@ -39,6 +41,7 @@ public class SettingsTests
                 Ui.Click(dialog, "button3");
             });
             Assert.Contains("New Data Has Been Saved Successfully...", Ui.Messages);
+            Assert.True(saved.IsDisposed);
             Settings(main, dialog =>
             {
                 Assert.True(dialog.NormalSearch.Checked);
